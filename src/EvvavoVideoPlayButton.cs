@@ -1,0 +1,6 @@
+namespace Evvavo.Video
+{
+    public class EvvavoVideoPlayButton : EvvavoVideoUIButton
+    {
+    }
+}

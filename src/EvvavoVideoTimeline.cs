@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace Evvavo.Video
+{
+    public class EvvavoVideoTimeline : MonoBehaviour
+    {
+    }
+}
