@@ -90,7 +90,6 @@ namespace Evvavo.Example
         public void Execute(string line)
         {
             var words = line.Split(' ');
-            var player = Wrapper.EvvavoVideo_0.GetComponent<VideoPlayer>();
             if (words[0] == "clip")
             {
                 Wrapper.EvvavoVideo_0.VideoClip = words[1] == "none" ? null
@@ -108,6 +107,7 @@ namespace Evvavo.Example
             {
                 var scale = Wrapper.EvvavoVideo_0.GetComponentInChildren<Renderer>(true).transform.localScale;
                 var shown = Wrapper.EvvavoVideo360UI_0.gameObject.activeSelf ? "shown" : "hidden";
+                var player = Wrapper.EvvavoVideo_0.GetComponent<VideoPlayer>();
                 Console.WriteLine($"screen ({scale.x}, {scale.y}, {scale.z}), player {shown}, speed {player.playbackSpeed}, volume {player.GetDirectAudioVolume(0)}, looping {player.isLooping}");
             }
             else
