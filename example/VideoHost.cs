@@ -122,11 +122,12 @@ namespace Evvavo.Example
         /// </summary>
         private void RunLogic(string line)
         {
-            var member = typeof(EvvavoVideoWrapper).GetMembers()
-                .Where(m => Label(m) != null && (line == Label(m) || line.StartsWith(Label(m) + " ")))
-                .OrderByDescending(m => Label(m).Length)
+            var (member, label) = typeof(EvvavoVideoWrapper).GetMembers()
+                .Select(m => (m, m.GetCustomAttribute<LabelAttribute>()?.Labels[0]))
+                .Where(x => x.Item2 != null && (line == x.Item2 || line.StartsWith(x.Item2 + " ")))
+                .OrderByDescending(x => x.Item2.Length)
                 .FirstOrDefault();
-            var rest = member == null ? "" : line.Substring(Label(member).Length).Trim();
+            var rest = member == null ? "" : line.Substring(label.Length).Trim();
             if (member is PropertyInfo variable && rest.StartsWith("= "))
             {
                 variable.SetValue(Wrapper, rest.Substring(2));
@@ -151,11 +152,6 @@ namespace Evvavo.Example
             {
                 Console.WriteLine("unknown command: " + line);
             }
-        }
-
-        private static string Label(MemberInfo member)
-        {
-            return member.GetCustomAttribute<LabelAttribute>()?.Labels[0];
         }
 
         private static GameObject Child(string name, GameObject parent)
