@@ -56,9 +56,8 @@ namespace Evvavo.Types.EvvavoVideo_d5793fbcf1404f45bdcd1c7b228be325
             var max = Mathf.Max(width, height);
             var widthScale = (float)width / max;
             var heightScale = (float)height / max;
-            var newScale = new Vector3(widthScale, heightScale, 0.001f);
 
-            _currentLocalScale = newScale;
+            _currentLocalScale = new Vector3(widthScale, heightScale, 0.001f);
             _rendererContainer.localScale = _currentLocalScale * _scale;
         }
 
